@@ -2611,4 +2611,194 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.ComPlus
             }
         }
     }
+    
+    /// <summary>
+    ///		<para>Defines a role of a COM+ application.</para>
+    /// </summary>
+    [GeneratedCode("XsdGen", "3.0.0.0")]
+    public class ComPlusApplicationRole : ISchemaElement
+    {
+        /// <summary>
+        /// Parent element of this element.
+        /// </summary>
+        private ISchemaElement parentElement;
+        
+        public virtual ISchemaElement ParentElement
+        {
+            get
+            {
+                return this.parentElement;
+            }
+            set
+            {
+                this.parentElement = value;
+            }
+        }
+        
+        /// <summary>
+        /// Returns the XML representation of this element.
+        /// </summary>
+        /// <param name="writer">Writer to receive the XML data.</param>
+        public virtual void OutputXml(XmlWriter writer)
+        {
+            if ((writer == null))
+            {
+                throw new System.ArgumentNullException("writer");
+            }
+            writer.WriteStartElement("ComPlusApplicationRole", "http://schemas.microsoft.com/wix/ComPlusExtension");
+            writer.WriteEndElement();
+        }
+    }
+    
+    /// <summary>
+    ///		<para>Defines an assembly installed into a COM+ application.</para>
+    /// </summary>
+    [GeneratedCode("XsdGen", "3.0.0.0")]
+    public class ComPlusAssembly : ISchemaElement
+    {
+        /// <summary>
+        /// Parent element of this element.
+        /// </summary>
+        private ISchemaElement parentElement;
+        
+        public virtual ISchemaElement ParentElement
+        {
+            get
+            {
+                return this.parentElement;
+            }
+            set
+            {
+                this.parentElement = value;
+            }
+        }
+        
+        /// <summary>
+        /// Returns the XML representation of this element.
+        /// </summary>
+        /// <param name="writer">Writer to receive the XML data.</param>
+        public virtual void OutputXml(XmlWriter writer)
+        {
+            if ((writer == null))
+            {
+                throw new System.ArgumentNullException("writer");
+            }
+            writer.WriteStartElement("ComPlusAssembly", "http://schemas.microsoft.com/wix/ComPlusExtension");
+            writer.WriteEndElement();
+        }
+    }
+    
+    /// <summary>
+    ///		<para>Grants an application role access to a COM+ component.</para>
+    /// </summary>
+    [GeneratedCode("XsdGen", "3.0.0.0")]
+    public class ComPlusRoleForComponent : ISchemaElement
+    {
+        /// <summary>
+        /// Parent element of this element.
+        /// </summary>
+        private ISchemaElement parentElement;
+        
+        public virtual ISchemaElement ParentElement
+        {
+            get
+            {
+                return this.parentElement;
+            }
+            set
+            {
+                this.parentElement = value;
+            }
+        }
+        
+        /// <summary>
+        /// Returns the XML representation of this element.
+        /// </summary>
+        /// <param name="writer">Writer to receive the XML data.</param>
+        public virtual void OutputXml(XmlWriter writer)
+        {
+            if ((writer == null))
+            {
+                throw new System.ArgumentNullException("writer");
+            }
+            writer.WriteStartElement("ComPlusRoleForComponent", "http://schemas.microsoft.com/wix/ComPlusExtension");
+            writer.WriteEndElement();
+        }
+    }
+    
+    /// <summary>
+    ///		<para>Defines an interface of a COM+ component.</para>
+    /// </summary>
+    [GeneratedCode("XsdGen", "3.0.0.0")]
+    public class ComPlusInterface : ISchemaElement
+    {
+        /// <summary>
+        /// Parent element of this element.
+        /// </summary>
+        private ISchemaElement parentElement;
+        
+        public virtual ISchemaElement ParentElement
+        {
+            get
+            {
+                return this.parentElement;
+            }
+            set
+            {
+                this.parentElement = value;
+            }
+        }
+        
+        /// <summary>
+        /// Returns the XML representation of this element.
+        /// </summary>
+        /// <param name="writer">Writer to receive the XML data.</param>
+        public virtual void OutputXml(XmlWriter writer)
+        {
+            if ((writer == null))
+            {
+                throw new System.ArgumentNullException("writer");
+            }
+            writer.WriteStartElement("ComPlusInterface", "http://schemas.microsoft.com/wix/ComPlusExtension");
+            writer.WriteEndElement();
+        }
+    }
+    
+    /// <summary>
+    ///		<para>Defines an event subscription of a COM+ component.</para>
+    /// </summary>
+    [GeneratedCode("XsdGen", "3.0.0.0")]
+    public class ComPlusSubscription : ISchemaElement
+    {
+        /// <summary>
+        /// Parent element of this element.
+        /// </summary>
+        private ISchemaElement parentElement;
+        
+        public virtual ISchemaElement ParentElement
+        {
+            get
+            {
+                return this.parentElement;
+            }
+            set
+            {
+                this.parentElement = value;
+            }
+        }
+        
+        /// <summary>
+        /// Returns the XML representation of this element.
+        /// </summary>
+        /// <param name="writer">Writer to receive the XML data.</param>
+        public virtual void OutputXml(XmlWriter writer)
+        {
+            if ((writer == null))
+            {
+                throw new System.ArgumentNullException("writer");
+            }
+            writer.WriteStartElement("ComPlusSubscription", "http://schemas.microsoft.com/wix/ComPlusExtension");
+            writer.WriteEndElement();
+        }
+    }
 }

@@ -1,0 +1,79 @@
+namespace Example
+{
+    using System;
+    using System.Xml;
+    using Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.ComPlus;
+    using Microsoft.Tools.WindowsInstallerXml.Serialize;
+
+    /// <summary>
+    /// Loads a ComPlusApplication or ComPlusComponent file through the library and writes it back.
+    /// </summary>
+    public class Program
+    {
+        public static int Main(string[] args)
+        {
+            try
+            {
+                XmlDocument document = new XmlDocument();
+                document.Load(args[0]);
+                XmlElement root = document.DocumentElement;
+                ISchemaElement element;
+                if ("ComPlusApplication" == root.LocalName)
+                {
+                    element = new ComPlusApplication();
+                }
+                else if ("ComPlusComponent" == root.LocalName)
+                {
+                    element = new ComPlusComponent();
+                }
+                else
+                {
+                    throw new InvalidOperationException(root.LocalName + " is not a ComPlusApplication or ComPlusComponent element.");
+                }
+                Load(element, root);
+
+                XmlWriterSettings settings = new XmlWriterSettings();
+                settings.Indent = true;
+                settings.OmitXmlDeclaration = true;
+                using (XmlWriter writer = XmlWriter.Create(Console.Out, settings))
+                {
+                    element.OutputXml(writer);
+                }
+                Console.WriteLine();
+                return 0;
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine(e.Message);
+                return 1;
+            }
+        }
+
+        /// <summary>
+        /// Passes the attributes of an XML element to a library element and adds the children it creates.
+        /// </summary>
+        private static void Load(ISchemaElement element, XmlElement source)
+        {
+            foreach (XmlAttribute attribute in source.Attributes)
+            {
+                if (element is ISetAttributes)
+                {
+                    ((ISetAttributes)element).SetAttribute(attribute.Name, attribute.Value);
+                }
+            }
+            foreach (XmlNode node in source.ChildNodes)
+            {
+                if (node is XmlElement)
+                {
+                    if (!(element is ICreateChildren))
+                    {
+                        throw new InvalidOperationException(node.LocalName + " is not a valid child of " + source.LocalName + ".");
+                    }
+                    ISchemaElement child = ((ICreateChildren)element).CreateChild(node.LocalName);
+                    Load(child, (XmlElement)node);
+                    ((IParentElement)element).AddChild(child);
+                }
+            }
+        }
+    }
+}
