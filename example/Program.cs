@@ -54,22 +54,24 @@ namespace Example
         /// </summary>
         private static void Load(ISchemaElement element, XmlElement source)
         {
-            foreach (XmlAttribute attribute in source.Attributes)
+            ISetAttributes attributes = element as ISetAttributes;
+            if (attributes != null)
             {
-                if (element is ISetAttributes)
+                foreach (XmlAttribute attribute in source.Attributes)
                 {
-                    ((ISetAttributes)element).SetAttribute(attribute.Name, attribute.Value);
+                    attributes.SetAttribute(attribute.Name, attribute.Value);
                 }
             }
+            ICreateChildren creator = element as ICreateChildren;
             foreach (XmlNode node in source.ChildNodes)
             {
                 if (node is XmlElement)
                 {
-                    if (!(element is ICreateChildren))
+                    if (creator == null)
                     {
                         throw new InvalidOperationException(node.LocalName + " is not a valid child of " + source.LocalName + ".");
                     }
-                    ISchemaElement child = ((ICreateChildren)element).CreateChild(node.LocalName);
+                    ISchemaElement child = creator.CreateChild(node.LocalName);
                     Load(child, (XmlElement)node);
                     ((IParentElement)element).AddChild(child);
                 }

@@ -83,11 +83,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Serialize
         /// <param name="element">Element to remove.</param>
         public void RemoveElement(ISchemaElement element)
         {
-            if (this.elements.Contains(element))
-            {
-                this.elements.Remove(element);
-                return;
-            }
+            this.elements.Remove(element);
             foreach (object item in this.items)
             {
                 ElementCollection collection = item as ElementCollection;
