@@ -63,18 +63,15 @@ namespace Example
                 }
             }
             ICreateChildren creator = element as ICreateChildren;
-            foreach (XmlNode node in source.ChildNodes)
+            foreach (XmlElement node in source.SelectNodes("*"))
             {
-                if (node is XmlElement)
+                if (creator == null)
                 {
-                    if (creator == null)
-                    {
-                        throw new InvalidOperationException(node.LocalName + " is not a valid child of " + source.LocalName + ".");
-                    }
-                    ISchemaElement child = creator.CreateChild(node.LocalName);
-                    Load(child, (XmlElement)node);
-                    ((IParentElement)element).AddChild(child);
+                    throw new InvalidOperationException(node.LocalName + " is not a valid child of " + source.LocalName + ".");
                 }
+                ISchemaElement child = creator.CreateChild(node.LocalName);
+                Load(child, node);
+                ((IParentElement)element).AddChild(child);
             }
         }
     }
