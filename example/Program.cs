@@ -50,7 +50,7 @@ namespace Example
         }
 
         /// <summary>
-        /// Passes the attributes of an XML element to a library element and adds the children it creates.
+        /// Passes the attributes of an XML element to a library element, or refuses them where it holds none, and adds the children it creates.
         /// </summary>
         private static void Load(ISchemaElement element, XmlElement source)
         {
@@ -60,6 +60,16 @@ namespace Example
                 foreach (XmlAttribute attribute in source.Attributes)
                 {
                     attributes.SetAttribute(attribute.Name, attribute.Value);
+                }
+            }
+            else
+            {
+                foreach (XmlAttribute attribute in source.Attributes)
+                {
+                    if ("http://www.w3.org/2000/xmlns/" != attribute.NamespaceURI)
+                    {
+                        throw new InvalidOperationException(attribute.Name + " is not a valid attribute of " + source.LocalName + ".");
+                    }
                 }
             }
             ICreateChildren creator = element as ICreateChildren;
