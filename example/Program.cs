@@ -55,21 +55,15 @@ namespace Example
         private static void Load(ISchemaElement element, XmlElement source)
         {
             ISetAttributes attributes = element as ISetAttributes;
-            if (attributes != null)
+            foreach (XmlAttribute attribute in source.Attributes)
             {
-                foreach (XmlAttribute attribute in source.Attributes)
+                if (attributes != null)
                 {
                     attributes.SetAttribute(attribute.Name, attribute.Value);
                 }
-            }
-            else
-            {
-                foreach (XmlAttribute attribute in source.Attributes)
+                else if ("http://www.w3.org/2000/xmlns/" != attribute.NamespaceURI)
                 {
-                    if ("http://www.w3.org/2000/xmlns/" != attribute.NamespaceURI)
-                    {
-                        throw new InvalidOperationException(attribute.Name + " is not a valid attribute of " + source.LocalName + ".");
-                    }
+                    throw new InvalidOperationException(attribute.Name + " is not a valid attribute of " + source.LocalName + ".");
                 }
             }
             ICreateChildren creator = element as ICreateChildren;
