@@ -152,7 +152,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.ComPlus {
         ///</summary>
         [GeneratedCodeAttribute("XsdGen", "3.0.0.0")]
         public enum SynchronizationType {
-            IllegalValue = 2147483647,
+            IllegalValue = System.Int32.MaxValue,
             NotSet = -1,
             ignored = 0,
             none = 1,
@@ -166,7 +166,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.ComPlus {
         ///</summary>
         [GeneratedCodeAttribute("XsdGen", "3.0.0.0")]
         public enum TransactionType {
-            IllegalValue = 2147483647,
+            IllegalValue = System.Int32.MaxValue,
             NotSet = -1,
             ignored = 0,
             none = 1,
@@ -180,7 +180,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.ComPlus {
         ///</summary>
         [GeneratedCodeAttribute("XsdGen", "3.0.0.0")]
         public enum TxIsolationLevelType {
-            IllegalValue = 2147483647,
+            IllegalValue = System.Int32.MaxValue,
             NotSet = -1,
             any = 0,
             readUnCommitted = 1,
