@@ -2360,10 +2360,10 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.ComPlus
                     writer.WriteAttributeString("SRPTrustLevel", "fullyTrusted");
                 }
             }
-            System.Collections.IEnumerator en = this.children.GetEnumerator();
-            while (en.MoveNext())
+            System.Collections.IEnumerator childEnumerator = this.children.GetEnumerator();
+            while (childEnumerator.MoveNext())
             {
-                ((ISchemaElement)(en.Current)).OutputXml(writer);
+                ((ISchemaElement)(childEnumerator.Current)).OutputXml(writer);
             }
             writer.WriteEndElement();
         }
