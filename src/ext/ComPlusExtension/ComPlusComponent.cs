@@ -190,16 +190,16 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.ComPlus {
         }
 
         public ComPlusComponent() {
-            ElementCollection childCollection0;
-            ElementCollection childCollection1;
+            ElementCollection elementCollection;
+            ElementCollection choice;
             
-            childCollection0 = new ElementCollection(ElementCollection.CollectionType.Sequence);
-            childCollection1 = new ElementCollection(ElementCollection.CollectionType.Choice);
-            childCollection1.AddItem(new ElementCollection.ChoiceItem(typeof(ComPlusRoleForComponent)));
-            childCollection1.AddItem(new ElementCollection.ChoiceItem(typeof(ComPlusInterface)));
-            childCollection1.AddItem(new ElementCollection.ChoiceItem(typeof(ComPlusSubscription)));
-            childCollection0.AddCollection(childCollection1);
-            this.children = childCollection0;
+            elementCollection = new ElementCollection(ElementCollection.CollectionType.Sequence);
+            choice = new ElementCollection(ElementCollection.CollectionType.Choice);
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(ComPlusRoleForComponent)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(ComPlusInterface)));
+            choice.AddItem(new ElementCollection.ChoiceItem(typeof(ComPlusSubscription)));
+            elementCollection.AddCollection(choice);
+            this.children = elementCollection;
         }
 
         /// <summary>
